@@ -14,13 +14,13 @@ namespace Narwhal.Fe.SysParamManagement.Controllers.Components
             // The StringValues converts to string: null when "type" is absent, and comma-joined
             // when repeated (a=1&type=a&type=b gives "a,b").
             var type = HttpContext.Request.Query["type"];
-            var Model = new SysParamViewModel
+            var model = new SysParamViewModel
             {
                 CategoryType = type
             };
 
             //参数列表 视图
-            return View<SysParamViewModel>("~/Views/Pages/SysParamMng/SysParamList.cshtml", Model);
+            return View<SysParamViewModel>("~/Views/Pages/SysParamMng/SysParamList.cshtml", model);
         }
     }
 
