@@ -20,7 +20,7 @@ namespace Narwhal.Fe.SysParamManagement.Controllers.Components
             };
 
             //参数列表 视图
-            return View<SysParamViewModel>("~/Views/Pages/SysParamMng/SysParamList.cshtml", model);
+            return View("~/Views/Pages/SysParamMng/SysParamList.cshtml", model);
         }
     }
 
